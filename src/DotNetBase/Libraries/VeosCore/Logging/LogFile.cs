@@ -1,0 +1,9 @@
+namespace torneTec.Veos.Libraries.VeosCore.Logging
+{
+    /// <summary>
+    /// Represents the file containing the log information.
+    /// </summary>
+    public class LogFile
+    {
+    }
+}
