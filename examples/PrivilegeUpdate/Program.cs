@@ -61,7 +61,7 @@ namespace torneTec.Veos.Examples.PrivilegeUpdate
         {
             try
             {
-                return (PrivilegeStatus)Enum.Parse(typeof(PrivilegeStatus), name);
+                return Enum.Parse<PrivilegeStatus>(name);
             }
             catch (ArgumentException exception)
             {

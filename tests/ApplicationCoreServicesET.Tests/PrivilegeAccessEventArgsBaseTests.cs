@@ -14,6 +14,11 @@ namespace torneTec.Veos.Components.ApplicationCoreServices.Tests
         /// </summary>
         private sealed class PrivilegeUpdateEventArgs : PrivilegeAccessEventArgsBase
         {
+            /// <summary>
+            /// Creates instance and passes values to the base class.
+            /// </summary>
+            /// <param name="status">Updated status of privilege.</param>
+            /// <param name="description">Description of privilege coupled with event.</param>
             public PrivilegeUpdateEventArgs(PrivilegeStatus status, string description)
                 : base(status, description)
             {
